@@ -10,18 +10,28 @@ namespace BRARIBEX.FootprintsWrapper
     [DataContract]
     public class FootprintData
     {
+        [DataMember]
         public int LandmarkID { get; set; }
+        [DataMember]
         public String ID { get; set; }
+        [DataMember]
         public String Name { get; set; }
+        [DataMember]
         public GeoCoordinate GeoCode { get; set; }
+        [DataMember]
         public String Address { get; set; }
+        [DataMember]
         public String Telephone { get; set; }
+        [DataMember]
         public String WebSite { get; set; }
+        [DataMember]
         public String Notation { get; set; }
+        [DataMember]
         public Byte[] Image { get; set; }
         /// <summary>
         /// Defaults to Home, the first member, unless assigned.
         /// </summary>
+        [DataMember]
         public AddFootprintType From { get; set; }
 
         /// <summary>
